@@ -22,9 +22,8 @@ namespace DemoWPF
         /// </summary>
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            string str = "button clicked " + (count = count + 1) + " times";
             // Inserting at index 0 keeps the newest line on top.
-            listBox1.Items.Insert(0, str);
+            listBox1.Items.Insert(0, "button clicked " + ++count + " times");
         }
     }
 }
